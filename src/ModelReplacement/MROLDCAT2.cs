@@ -1,0 +1,14 @@
+using UnityEngine;
+
+namespace ModelReplacement
+{
+    public class MROLDCAT2 : BodyReplacementBase
+    {
+        protected override GameObject LoadAssetsAndReturnModel()
+        {
+            string name = "oldcat2";
+            // Must match the bundle's asset name exactly; LoadAsset returns null otherwise.
+            return Assets.MainAssetBundle.LoadAsset<GameObject>(name);
+        }
+    }
+}
