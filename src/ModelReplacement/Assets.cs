@@ -21,7 +21,7 @@ namespace ModelReplacement
             // The null check makes repeated calls load the bundle only once.
             if (MainAssetBundle == null)
             {
-                System.Console.WriteLine(GetAssemblyName() + "." + mainAssetBundleName);
+                Console.WriteLine(GetAssemblyName() + "." + mainAssetBundleName);
                 // The resource name is "<assembly>.rarecatcotrucking"; if no resource has that
                 // name, the returned stream is null.
                 using (var assetStream = Assembly.GetExecutingAssembly().GetManifestResourceStream(GetAssemblyName() + "." + mainAssetBundleName))
